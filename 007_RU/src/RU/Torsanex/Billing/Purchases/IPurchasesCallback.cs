@@ -1,0 +1,21 @@
+namespace RU.Torsanex.Billing.Purchases
+{
+	/// <summary>
+	/// The purchase list query ends through either Success or Error. The invoker named here wraps
+	/// Java implementations.
+	/// </summary>
+	[global::Android.Runtime.Register("ru/torsanex/billing/purchases/PurchasesCallback", "", "RU.Torsanex.Billing.Purchases.IPurchasesCallbackInvoker")]
+	public interface IPurchasesCallback : global::Android.Runtime.IJavaObject, global::System.IDisposable, global::Java.Interop.IJavaPeerable
+	{
+
+		/// <summary>
+		/// The name and signature must match the Java method exactly, or the callback cannot be
+		/// bound.
+		/// </summary>
+		[global::Android.Runtime.Register("error", "(Ljava/lang/Throwable;)V", "GetError_Ljava_lang_Throwable_Handler:RU.Torsanex.Billing.Purchases.IPurchasesCallbackInvoker, MeldaRia")]
+		void Error(global::Java.Lang.Throwable p0);
+
+		[global::Android.Runtime.Register("success", "(Lru/torsanex/billing/purchases/InternalPurchasesResponse;)V", "GetSuccess_Lru_torsanex_billing_purchases_InternalPurchasesResponse_Handler:RU.Torsanex.Billing.Purchases.IPurchasesCallbackInvoker, MeldaRia")]
+		void Success(global::RU.Torsanex.Billing.Purchases.InternalPurchasesResponse p0);
+	}
+}

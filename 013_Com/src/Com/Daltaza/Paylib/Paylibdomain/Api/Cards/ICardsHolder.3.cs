@@ -1,0 +1,13 @@
+using System;
+using Android.Runtime;
+using Com.Daltaza.Paylib.Paylibpayment.Api.Domain.Entity;
+
+namespace Com.Daltaza.Paylib.Paylibdomain.Api.Cards
+{
+	public partial interface ICardsHolder
+	{
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.daltaza.paylib.paylibdomain.api.cards']/interface[@name='CardsHolder']/method[@name='findCard' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
+		[Register ("findCard", "(Ljava/lang/String;)Lcom/daltaza/paylib/paylibpayment/api/domain/entity/CardWithLoyalty;", "GetFindCard_Ljava_lang_String_Handler:Com.Daltaza.Paylib.Paylibdomain.Api.Cards.ICardsHolderInvoker, MeldaRiaBinding")]
+		Com.Daltaza.Paylib.Paylibpayment.Api.Domain.Entity.CardWithLoyalty FindCard (string id);
+	}
+}
