@@ -5,7 +5,6 @@ using Xamarin.Forms.Xaml;
 namespace cutpastephotos
 {
     [Xamarin.Forms.Xaml.XamlCompilation(Xamarin.Forms.Xaml.XamlCompilationOptions.Compile)]
-    [Xamarin.Forms.Xaml.XamlFilePath ("CloseQuestion.xaml")]
     public partial class CloseQuestion : Rg.Plugins.Popup.Pages.PopupPage
     {
         /// <summary>

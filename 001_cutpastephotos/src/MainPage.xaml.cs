@@ -769,7 +769,7 @@ namespace cutpastephotos
                     for (int i = 0; i < bitmapCollection.Count; i++)
                     {
                         TouchManipulationBitmap bitmap = bitmapCollection[i];
-                        bitmap.Paint(canvas, editImageInfo: info, cropTool, (float)canvasView.Width);
+                        bitmap.Paint(canvas, info, cropTool, (float)canvasView.Width);
                         SKRect rect = bitmap.transformRect;
                         SKPoint p1 = new SKPoint(50, 50);
                         SKPoint p2 = new SKPoint(Info.Width - CORNER, Info.Height - CORNER);
@@ -1057,7 +1057,7 @@ namespace cutpastephotos
                 {
                     var pt = ptr2 + H * w + W;
                     SKColor c = new SKColor(brights[H * w + W], brights2[H * w + W], brights3[H * w + W]);
-                    *pt = c;
+                    *pt = (uint)c;
                 }
 
             // Entry k ends up near sorted position k * 900 / 256. For example, entry 128 lies near
