@@ -48,7 +48,7 @@ namespace Com.MY.Target.Mediation
 		/// <java-name>
 		///  () </java-name>
 		[global::Android.Runtime.Register (".ctor", "()V", "")]
-		public DorriZoNativeAdAdapter () : base (
+		public unsafe DorriZoNativeAdAdapter () : base (
 				IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// A nonzero handle means a Java object already backs this peer, so creating a second
@@ -69,7 +69,7 @@ namespace Com.MY.Target.Mediation
 		/// <java-name>
 		///  destroy </java-name>
 		[global::Android.Runtime.Register ("destroy", "()V", "")]
-		public void Destroy ()
+		public unsafe void Destroy ()
 		{
 			// This call dispatches virtually on the Java side, so the implementation of the actual
 			// Java object runs.
@@ -138,7 +138,7 @@ namespace Com.MY.Target.Mediation
 		/// <java-name>
 		///  unregisterView </java-name>
 		[global::Android.Runtime.Register ("unregisterView", "()V", "")]
-		public void UnregisterView ()
+		public unsafe void UnregisterView ()
 		{
 			_members.InstanceMethods.InvokeAbstractVoidMethod ("unregisterView.()V", this, null);
 		}

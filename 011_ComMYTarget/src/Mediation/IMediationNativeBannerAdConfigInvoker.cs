@@ -54,7 +54,7 @@ namespace Com.MY.Target.Mediation {
 			// The check is against the interface class from _members, not class_ref, which does
 			// not exist yet when this runs.
 			if (!global::Android.Runtime.JNIEnv.IsInstanceOf (handle, java_class_ref)) {
-				throw new global::System.InvalidCastException ($"Unable to convert instance of type '{global::Android.Runtime.JNIEnv.GetClassNameFromInstance (handle)}' to type 'com.my.target.mediation.MediationNativeBannerAdConfig'.");
+				throw new global::System.InvalidCastException ($"Unable to convert instance of type '{(global::Android.Runtime.JNIEnv.GetClassNameFromInstance (handle))}' to type 'com.my.target.mediation.MediationNativeBannerAdConfig'.");
 			}
 			return handle;
 		}

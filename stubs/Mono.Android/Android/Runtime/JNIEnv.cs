@@ -94,6 +94,8 @@ namespace Android.Runtime
 	{
 		public static IntPtr NewString (string text) => text == null ? IntPtr.Zero : JniStandIn.NewHandle (text, "java/lang/String");
 
+		public static IntPtr NewArray (string [] array) => array == null ? IntPtr.Zero : JniStandIn.NewHandle ((string []) array.Clone (), "[Ljava/lang/String;");
+
 		public static string GetString (IntPtr value, JniHandleOwnership transfer) => JniStandIn.Target (value)?.ToString ();
 
 		public static void DeleteLocalRef (IntPtr jobject) { }

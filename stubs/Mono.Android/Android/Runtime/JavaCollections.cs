@@ -9,7 +9,7 @@ using Java.Interop;
 namespace Android.Runtime
 {
 	[Register ("java/util/ArrayList", DoNotGenerateAcw = true)]
-	public class JavaList : Java.Lang.Object, IEnumerable
+	public class JavaList : Java.Lang.Object, IList
 	{
 		public JavaList () : base (JniStandIn.NewHandle (new List<object> (), "java/util/ArrayList"), JniHandleOwnership.DoNotTransfer) { }
 
@@ -20,6 +20,22 @@ namespace Android.Runtime
 		public int Count => Items.Count;
 
 		public IEnumerator GetEnumerator () => Items.GetEnumerator ();
+
+		// The non-generic list: an element comes back as its managed peer (a string or value as is).
+		static object Managed (object o) => o == null || o is string || o.GetType ().IsPrimitive ? o : JniStandIn.ToManaged (JniStandIn.HandleOf (o), typeof (Java.Lang.Object));
+		object IList.this [int index] { get => Managed (Items [index]); set => Items [index] = JniStandIn.ToJava (value); }
+		bool IList.IsFixedSize => false;
+		bool IList.IsReadOnly => false;
+		int IList.Add (object value) { Items.Add (JniStandIn.ToJava (value)); return Items.Count - 1; }
+		void IList.Clear () => Items.Clear ();
+		bool IList.Contains (object value) => Items.Contains (JniStandIn.ToJava (value));
+		int IList.IndexOf (object value) => Items.IndexOf (JniStandIn.ToJava (value));
+		void IList.Insert (int index, object value) => Items.Insert (index, JniStandIn.ToJava (value));
+		void IList.Remove (object value) => Items.Remove (JniStandIn.ToJava (value));
+		void IList.RemoveAt (int index) => Items.RemoveAt (index);
+		void ICollection.CopyTo (Array array, int index) { foreach (var o in Items) array.SetValue (Managed (o), index++); }
+		bool ICollection.IsSynchronized => false;
+		object ICollection.SyncRoot => Items;
 
 		public static JavaList FromJniHandle (IntPtr handle, JniHandleOwnership transfer) =>
 			handle == IntPtr.Zero ? null : new JavaList (handle, transfer);

@@ -1,0 +1,13 @@
+// Stand-in for the Android runtime: android.content.Context, the abstract app environment.
+using System;
+using Android.Runtime;
+
+namespace Android.Content
+{
+	[Register ("android/content/Context", DoNotGenerateAcw = true)]
+	public abstract class Context : Java.Lang.Object
+	{
+		public Context () { }
+		protected Context (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+	}
+}

@@ -1,0 +1,13 @@
+// Stand-in for the Android runtime: android.net.Uri, an immutable URI reference.
+using System;
+using Android.Runtime;
+
+namespace Android.Net
+{
+	[Register ("android/net/Uri", DoNotGenerateAcw = true)]
+	public abstract class Uri : Java.Lang.Object
+	{
+		public Uri () { }
+		protected Uri (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+	}
+}
