@@ -1,11 +1,20 @@
 // Stand-in for the Rg.Plugins.Popup library: PopupPage, its ScaleAnimation, one popup stack
-// (PopupNavigation) that the device shows on top of the page, and the INavigation extensions.
+// (PopupNavigation) that the device shows on top of the page, the INavigation extensions and
+// Popup.Init.
 // Animations are kept as set and not played.
 using System.Collections.Generic;
 using System.Threading.Tasks;
 using Rg.Plugins.Popup.Pages;
 using Rg.Plugins.Popup.Services;
 using Xamarin.Forms;
+
+namespace Rg.Plugins.Popup
+{
+	public static class Popup
+	{
+		public static void Init (Android.Content.Context context) { }
+	}
+}
 
 namespace Rg.Plugins.Popup.Animations
 {

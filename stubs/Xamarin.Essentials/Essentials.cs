@@ -1,6 +1,7 @@
 // Stand-in for Xamarin.Essentials on the stand-in phone (Android.App.Phone): preferences kept in
 // the device's storage folder, permissions the device's user allows, the camera's next shot, the
-// cache folder, and the share sheet and browser printed as the phone would show them.
+// cache folder, the share sheet and browser printed as the phone would show them, and the
+// platform hooks the Android head calls.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -9,6 +10,13 @@ using Android.App;
 
 namespace Xamarin.Essentials
 {
+	public static class Platform
+	{
+		public static void Init (Activity activity, Android.OS.Bundle bundle) { }
+
+		public static void OnRequestPermissionsResult (int requestCode, string [] permissions, Android.Content.PM.Permission [] grantResults) { }
+	}
+
 	public static class Preferences
 	{
 		static string PathOf (string key) => Path.Combine (Phone.PreferencesDir, Uri.EscapeDataString (key));

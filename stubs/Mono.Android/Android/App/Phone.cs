@@ -55,6 +55,27 @@ namespace Android.App
 		public static double ScreenHeight { get; set; } = 640;
 		public static double Density { get; set; } = 3;
 
+		/// <summary>The app's package name.</summary>
+		public static string PackageName { get; set; } = "com.cutpastephotos.app";
+
+		/// <summary>The activity on screen, and whether the app's process was killed.</summary>
+		public static Activity CurrentActivity { get; set; }
+		public static bool Killed { get; private set; }
+
+		public static void Kill ()
+		{
+			Killed = true;
+			Show ("process killed");
+		}
+
+		/// <summary>Other apps' content providers: authority to package, content URI to file.</summary>
+		public static Dictionary<string, string> Providers { get; } = new Dictionary<string, string> ();
+		public static Dictionary<string, string> ContentFiles { get; } = new Dictionary<string, string> ();
+
+		/// <summary>Alarms set and notifications posted, for the device to fire and tap.</summary>
+		public static List<PendingIntent> Alarms { get; } = new List<PendingIntent> ();
+		public static List<Notification> Notifications { get; } = new List<Notification> ();
+
 		/// <summary>The gallery's next picks and the camera's next shots (file paths).</summary>
 		public static Queue<string> Gallery { get; } = new Queue<string> ();
 		public static Queue<string> Camera { get; } = new Queue<string> ();

@@ -1,4 +1,4 @@
-// Stand-in for the Android runtime: android.content.ContextWrapper, a Context that delegates to another.
+// Stand-in for the Android runtime: android.content.ContextWrapper.
 using System;
 using Android.Runtime;
 

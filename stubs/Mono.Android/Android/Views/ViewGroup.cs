@@ -1,5 +1,6 @@
-// Stand-in for the Android runtime: android.view.ViewGroup, a View that holds other views.
+// Stand-in for the Android runtime: android.view.ViewGroup, a view holding others.
 using System;
+using Android.Content;
 using Android.Runtime;
 
 namespace Android.Views
@@ -8,6 +9,12 @@ namespace Android.Views
 	public abstract class ViewGroup : View
 	{
 		public ViewGroup () { }
+		public ViewGroup (Context context) : base (context) { }
 		protected ViewGroup (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+
+		/// <summary>True while a child keeps its pointers from this group.</summary>
+		public bool DisallowIntercept { get; private set; }
+
+		public void RequestDisallowInterceptTouchEvent (bool disallowIntercept) => DisallowIntercept = disallowIntercept;
 	}
 }
