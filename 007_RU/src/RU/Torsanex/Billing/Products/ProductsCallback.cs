@@ -11,7 +11,7 @@ namespace RU.Torsanex.Billing.Products {
 	/// </summary>
 	[Register ("ru/torsanex/billing/products/ProductsCallback", DoNotGenerateAcw=true)]
 	// Metadata.xml XPath interface reference: path="/api/package[@name='ru.torsanex.billing.products']/interface[@name='ProductsCallback']"
-	interface IProductsCallback : global::Android.Runtime.IJavaObject, Java.Interop.IJavaPeerable {
+	public interface IProductsCallback : global::Android.Runtime.IJavaObject, Java.Interop.IJavaPeerable {
 		#region IProductsCallbackInvoker
 
 		/// <summary>
