@@ -129,7 +129,7 @@ namespace RU.Torsanex.Sdk.Core.Exception {
 				// A null cause becomes a zero handle, meaning Java null. Otherwise only the raw
 				// handle is passed, and no new reference is made for it, so nothing needs deleting
 				// afterwards.
-				__args [0] = new global::Java.Interop.JniArgumentValue ((cause == null) ? IntPtr.Zero : ((global::Java.Lang.Object) cause).Handle);
+				__args [0] = new global::Java.Interop.JniArgumentValue ((cause == null) ? IntPtr.Zero : ((global::Java.Lang.Throwable) cause).Handle);
 				var __r = _members.InstanceMethods.StartCreateInstance ("(Ljava/lang/Throwable;)V", GetType (), __args);
 				SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 				_members.InstanceMethods.FinishCreateInstance ("(Ljava/lang/Throwable;)V", this, __args);
