@@ -1,5 +1,6 @@
 using System;
 using Android.Runtime;
+using Java.Interop;
 
 namespace Com.Daltaza.Paylib.Paylibnative.Api.Analytics {
 	[global::Android.Runtime.Register ("com/daltaza/paylib/paylibnative/api/analytics/CustomPaylibAnalytics", DoNotGenerateAcw=true)]

@@ -2,7 +2,6 @@ using System;
 using Android.Runtime;
 using Com.Daltaza.Paylib.Paylibpayment.Api.Network.Entity.Invoice;
 using Java.Interop;
-using Java.IO;
 using Java.Lang;
 
 
