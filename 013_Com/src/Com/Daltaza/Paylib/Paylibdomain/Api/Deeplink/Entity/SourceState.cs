@@ -2,6 +2,7 @@ using System;
 using System.Linq;
 using System.Text;
 using Android.Runtime;
+using Java.Interop;
 
 namespace Com.Daltaza.Paylib.Paylibdomain.Api.Deeplink.Entity {
 	[global::Android.Runtime.Register ("com/daltaza/paylib/paylibdomain/api/deeplink/entity/SourceState", DoNotGenerateAcw=true)]

@@ -10,7 +10,7 @@ namespace Com.Daltaza.Paylib.Paylibnetwork.Api.Domain.Client
     /// in constructor order: method, url, headers, body string, wait seconds.
     /// </summary>
     [global::Android.Runtime.Register ("com/daltaza/paylib/paylibnetwork/api/domain/client/WebRequest", DoNotGenerateAcw = true)]
-    public sealed class WebRequest : global::Java.Lang.Object
+    public sealed unsafe class WebRequest : global::Java.Lang.Object
     {
         static readonly JniPeerMembers _members = new XAPeerMembers ("com/daltaza/paylib/paylibnetwork/api/domain/client/WebRequest", typeof (WebRequest));
 

@@ -58,7 +58,7 @@ namespace Com.Daltaza.Paylib.Paylibpayment.Api.Network.Entity.Invoice {
 			// Builds a new Java InvoiceCard. The base call starts with no handle, so a handle here
 			// means a Java object is already bound to this wrapper and must not be created a
 			// second time.
-			if (((global::Java.Interop.IJavaPeerable) this).Handle != IntPtr.Zero)
+			if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
 				return;
 			
 			// Each string becomes a JNI local reference, and a null string goes over as a zero

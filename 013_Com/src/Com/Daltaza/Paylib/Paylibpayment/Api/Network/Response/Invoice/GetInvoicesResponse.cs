@@ -65,7 +65,7 @@ namespace Com.Daltaza.Paylib.Paylibpayment.Api.Network.Response.Invoice
 			// SetHandle takes over the local reference (TransferLocalRef), so it is never deleted
 			// here.
 			global::Java.Interop.JniObjectReference native__this = _members.InstanceMethods.StartCreateInstance ("()V", ((global::Java.Lang.Object) this).GetType (), null);
-			((global::Java.Lang.Object) this).SetHandle (native__this.Handle, JniHandleOwnership.TransferLocalRef);
+			SetHandle (native__this.Handle, JniHandleOwnership.TransferLocalRef);
 			_members.InstanceMethods.FinishCreateInstance ("()V", this, null);
 		}
 
@@ -92,7 +92,7 @@ namespace Com.Daltaza.Paylib.Paylibpayment.Api.Network.Response.Invoice
 				__args [3] = new JniArgumentValue ((p3 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p3).Handle);
 				__args [4] = new JniArgumentValue ((p4 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p4).Handle);
 				global::Java.Interop.JniObjectReference native__this = _members.InstanceMethods.StartCreateInstance ("(Lcom/daltaza/paylib/paylibpayment/api/network/response/RequestMeta;Ljava/util/List;Ljava/lang/Integer;Ljava/lang/Integer;Lcom/daltaza/paylib/paylibpayment/api/network/entity/ErrorModel;)V", ((global::Java.Lang.Object) this).GetType (), __args);
-				((global::Java.Lang.Object) this).SetHandle (native__this.Handle, JniHandleOwnership.TransferLocalRef);
+				SetHandle (native__this.Handle, JniHandleOwnership.TransferLocalRef);
 				_members.InstanceMethods.FinishCreateInstance ("(Lcom/daltaza/paylib/paylibpayment/api/network/response/RequestMeta;Ljava/util/List;Ljava/lang/Integer;Ljava/lang/Integer;Lcom/daltaza/paylib/paylibpayment/api/network/entity/ErrorModel;)V", this, __args);
 			} finally {
 				// Only the list reference created above is owned by this method. The other

@@ -60,7 +60,7 @@ namespace Com.Daltaza.Paylib.Paylibpayment.Api.Network.Response.Invoice
 			// Keep these steps in order: create, bind with SetHandle, then finish. SetHandle takes
 			// over the local reference (TransferLocalRef), so it is never deleted here.
 			global::Java.Interop.JniObjectReference native__this = _members.InstanceMethods.StartCreateInstance ("()V", ((global::Java.Lang.Object) this).GetType (), null);
-			((global::Java.Lang.Object) this).SetHandle (native__this.Handle, JniHandleOwnership.TransferLocalRef);
+			SetHandle (native__this.Handle, JniHandleOwnership.TransferLocalRef);
 			_members.InstanceMethods.FinishCreateInstance ("()V", this, null);
 		}
 
@@ -89,7 +89,7 @@ namespace Com.Daltaza.Paylib.Paylibpayment.Api.Network.Response.Invoice
 				__args [3] = new JniArgumentValue (native_p3);
 				__args [4] = new JniArgumentValue (native_p4);
 				global::Java.Interop.JniObjectReference native__this = _members.InstanceMethods.StartCreateInstance ("(Lcom/daltaza/paylib/paylibpayment/api/network/response/RequestMeta;Lcom/daltaza/paylib/paylibpayment/api/network/entity/ErrorModel;Lcom/daltaza/paylib/paylibpayment/api/network/entity/invoice/SmsConfirmConstraints;Ljava/lang/String;Ljava/lang/String;)V", ((global::Java.Lang.Object) this).GetType (), __args);
-				((global::Java.Lang.Object) this).SetHandle (native__this.Handle, JniHandleOwnership.TransferLocalRef);
+				SetHandle (native__this.Handle, JniHandleOwnership.TransferLocalRef);
 				_members.InstanceMethods.FinishCreateInstance ("(Lcom/daltaza/paylib/paylibpayment/api/network/response/RequestMeta;Lcom/daltaza/paylib/paylibpayment/api/network/entity/ErrorModel;Lcom/daltaza/paylib/paylibpayment/api/network/entity/invoice/SmsConfirmConstraints;Ljava/lang/String;Ljava/lang/String;)V", this, __args);
 			} finally {
 				// These string references belong to this method and must be released on success or
