@@ -1,0 +1,25 @@
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace RU.Torsanex.Sdk.Billingclient.Model.Purchase {
+
+	[global::Android.Runtime.Register ("ru/torsanex/sdk/billingclient/model/purchase/Purchase", DoNotGenerateAcw=true)]
+	public class Purchase : global::Java.Lang.Object {
+		static readonly JniPeerMembers _members = new XAPeerMembers ("ru/torsanex/sdk/billingclient/model/purchase/Purchase", typeof (Purchase));
+
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		protected override IntPtr ThresholdClass {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+
+		protected Purchase (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+	}
+}

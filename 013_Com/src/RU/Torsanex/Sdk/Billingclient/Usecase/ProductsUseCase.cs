@@ -1,0 +1,25 @@
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace RU.Torsanex.Sdk.Billingclient.Usecase {
+
+	[global::Android.Runtime.Register ("ru/torsanex/sdk/billingclient/usecase/ProductsUseCase", DoNotGenerateAcw=true)]
+	public class ProductsUseCase : global::Java.Lang.Object {
+		static readonly JniPeerMembers _members = new XAPeerMembers ("ru/torsanex/sdk/billingclient/usecase/ProductsUseCase", typeof (ProductsUseCase));
+
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		protected override IntPtr ThresholdClass {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+
+		protected ProductsUseCase (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+	}
+}
