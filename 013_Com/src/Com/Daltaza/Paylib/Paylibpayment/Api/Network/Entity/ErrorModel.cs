@@ -1,0 +1,25 @@
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace Com.Daltaza.Paylib.Paylibpayment.Api.Network.Entity {
+
+	[global::Android.Runtime.Register ("com/daltaza/paylib/paylibpayment/api/network/entity/ErrorModel", DoNotGenerateAcw=true)]
+	public class ErrorModel : global::Java.Lang.Object {
+		static readonly JniPeerMembers _members = new XAPeerMembers ("com/daltaza/paylib/paylibpayment/api/network/entity/ErrorModel", typeof (ErrorModel));
+
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		protected override IntPtr ThresholdClass {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+
+		protected ErrorModel (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+	}
+}

@@ -1,0 +1,25 @@
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace Com.Daltaza.Paylib.Paylibpayment.Api.Network.Entity.Invoice {
+
+	[global::Android.Runtime.Register ("com/daltaza/paylib/paylibpayment/api/network/entity/invoice/InvoiceLoyalty", DoNotGenerateAcw=true)]
+	public class InvoiceLoyalty : global::Java.Lang.Object {
+		static readonly JniPeerMembers _members = new XAPeerMembers ("com/daltaza/paylib/paylibpayment/api/network/entity/invoice/InvoiceLoyalty", typeof (InvoiceLoyalty));
+
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		protected override IntPtr ThresholdClass {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+
+		protected InvoiceLoyalty (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+	}
+}

@@ -1,0 +1,25 @@
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace Com.Daltaza.Paylib.Paylibpayment.Api.Network.Entity.Invoice {
+
+	[global::Android.Runtime.Register ("com/daltaza/paylib/paylibpayment/api/network/entity/invoice/InvoicePaymentInfo", DoNotGenerateAcw=true)]
+	public class InvoicePaymentInfo : global::Java.Lang.Object {
+		static readonly JniPeerMembers _members = new XAPeerMembers ("com/daltaza/paylib/paylibpayment/api/network/entity/invoice/InvoicePaymentInfo", typeof (InvoicePaymentInfo));
+
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		protected override IntPtr ThresholdClass {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+
+		protected InvoicePaymentInfo (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+	}
+}

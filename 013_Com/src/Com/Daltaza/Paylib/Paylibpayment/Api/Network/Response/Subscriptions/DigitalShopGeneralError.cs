@@ -1,0 +1,25 @@
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace Com.Daltaza.Paylib.Paylibpayment.Api.Network.Response.Subscriptions {
+
+	[global::Android.Runtime.Register ("com/daltaza/paylib/paylibpayment/api/network/response/subscriptions/DigitalShopGeneralError", DoNotGenerateAcw=true)]
+	public class DigitalShopGeneralError : global::Java.Lang.Object {
+		static readonly JniPeerMembers _members = new XAPeerMembers ("com/daltaza/paylib/paylibpayment/api/network/response/subscriptions/DigitalShopGeneralError", typeof (DigitalShopGeneralError));
+
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		protected override IntPtr ThresholdClass {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+
+		protected DigitalShopGeneralError (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+	}
+}
