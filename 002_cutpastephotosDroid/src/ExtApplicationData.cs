@@ -5,6 +5,9 @@ using Android.Runtime;
 using Android.Views;
 using Android.Widget;
 using SkiaSharp;
+using cutpastephotos.Droid;
+
+[assembly: Xamarin.Forms.Dependency(typeof(ExtApplicationData))]
 namespace cutpastephotos.Droid
 {
 	public class ExtApplicationData : IExtAppData

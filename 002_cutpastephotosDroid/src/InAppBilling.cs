@@ -19,6 +19,8 @@ using RU.Torsanex.Billing.Products;
 using RU.Torsanex.Billing.Purchases;
 using Java.Text;
 using Java.Util;
+
+[assembly: Xamarin.Forms.Dependency(typeof(InAppBilling))]
 namespace cutpastephotos.Droid
 {
 	public class InAppBilling : IInAppBilling

@@ -7,7 +7,6 @@ namespace cutpastephotos.Droid
 	// Changes to this file may cause incorrect behavior and will be lost if
 	// the code is regenerated.
 
-	[global::System.CodeDom.Compiler.GeneratedCodeAttribute("Xamarin.Android.Build.Tasks", "13.2.2.120")]
 	public partial class Resource
 	{
         public partial class Style {

@@ -5,8 +5,9 @@ using Android.App;
 using Android.Content;
 using Android.OS;
 using Xamarin.Forms.Internals;
+using Xamarin.Forms.Platform.Android;
 
-namespace Xamarin.Forms.Platform.Android
+namespace Xamarin.Forms
 {
 	public static class Forms
 	{
@@ -22,7 +23,10 @@ namespace Xamarin.Forms.Platform.Android
 			Registrar.RegisterAll (new Type [0]);
 		}
 	}
+}
 
+namespace Xamarin.Forms.Platform.Android
+{
 	public static class ContextExtensions
 	{
 		public static double FromPixels (this Context self, double pixels) => pixels / Phone.Density;

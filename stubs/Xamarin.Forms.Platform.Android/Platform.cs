@@ -35,10 +35,10 @@ namespace Xamarin.Forms.Platform.Android
 		{
 			if (page == null)
 				return;
+			Attach (page, null);
 			var screen = new Rectangle (0, 0, Phone.ScreenWidth, Phone.ScreenHeight);
 			if (page.Bounds != screen)
 				page.Layout (screen);
-			Attach (page, null);
 		}
 
 		static void Attach (Element element, ElementView parent)
@@ -47,6 +47,7 @@ namespace Xamarin.Forms.Platform.Android
 			if (element is VisualElement visual) {
 				view = views.GetValue (visual, v => new ElementView (v));
 				view.Parent = parent;
+				visual.IsPlatformEnabled = true;
 				if (visual.EffectControlProvider != view)
 					visual.EffectControlProvider = view;
 			}
@@ -61,7 +62,7 @@ namespace Xamarin.Forms.Platform.Android
 		{
 			readonly VisualElement element;
 
-			public ElementView (VisualElement element) : base (Forms.Context) => this.element = element;
+			public ElementView (VisualElement element) : base (Xamarin.Forms.Forms.Context) => this.element = element;
 
 			public void RegisterEffect (Effect effect)
 			{
