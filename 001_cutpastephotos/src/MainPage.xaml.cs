@@ -253,8 +253,23 @@ namespace cutpastephotos
                 })
             });
 
+            Label label3 = new Label
+            {
+                HorizontalOptions = LayoutOptions.End,
+                Text = "Language",
+                TextColor = Color.DarkGreen,
+            };
+            label3.GestureRecognizers.Add(new TapGestureRecognizer()
+            {
+                Command = new Command(async () =>
+                {
+                    await Navigation.PushPopupAsync(new Settings(), true);
+                })
+            });
+
             stackLayout.Children.Add(link);
             stackLayout.Children.Add(label2);
+            stackLayout.Children.Add(label3);
 
             // Redraws all three canvases every 0.1 s. Returning true keeps the timer running, and
             // the catch stops an exception from ending it.
@@ -293,6 +308,8 @@ namespace cutpastephotos
 
             DateTime date = DateTime.Now;
             notificationManager = DependencyService.Get<INotificationManager>();
+            notificationManager.Initialize();
+            isNotifApprooved = true;
             // Polls every RADIUS milliseconds (100) until notifications are approved. It then
             // schedules reminders 1, 6 and 15 days after the page was created.
             Task.Run(async () =>

@@ -50,8 +50,10 @@ namespace cutpastephotos.Droid
 			Intent intent = new Intent(AndroidApp.Context, typeof(AlarmHandler));
 			intent.PutExtra(titleKey, title);
 			intent.PutExtra(messageKey, message);
-			PendingIntent pendingIntent = PendingIntent.GetBroadcast(AndroidApp.Context, pendingIntentId++, intent, PendingIntentFlags.CancelCurrent | PendingIntentFlags.Immutable);
 			long triggerTime = new DateTimeOffset(notifyTime.Value).ToUnixTimeMilliseconds();
+			// One reminder a day: a reminder for a day that has one replaces it.
+			int dayCode = (int)TimeSpan.FromMilliseconds(triggerTime).TotalDays;
+			PendingIntent pendingIntent = PendingIntent.GetBroadcast(AndroidApp.Context, dayCode, intent, PendingIntentFlags.CancelCurrent | PendingIntentFlags.Immutable);
 			AlarmManager alarmManager = (AlarmManager)AndroidApp.Context.GetSystemService(Context.AlarmService);
 			alarmManager.Set(AlarmType.RtcWakeup, triggerTime, pendingIntent);
 		}

@@ -47,7 +47,9 @@ namespace cutpastephotos.Editor {
             DoneSaving.action += async () => {
                 if (MainPage.PayerStatus == 1) {
                     await MainPage.SaveAction();
-                    MainPage.messagePusher.Send(Dict.elements[Settings.Language].words[Words.Photosavedtogallery], 3000, false);
+                    if (!Dict.elements[Settings.Language].words.TryGetValue(Words.Photosavedtogallery, out string saved))
+                        saved = Dict.elements["EN"].words[Words.Photosavedtogallery];
+                    MainPage.messagePusher.Send(saved, 3000, false);
                 }
                 else {
                     MainPage.messagePusher.Send("Сохранение изображений доступно в Premium", 3000, false);

@@ -62,19 +62,26 @@ namespace Android.App
 		readonly Context context;
 		readonly Intent intent;
 		readonly bool broadcast;
+		readonly int requestCode;
 
-		PendingIntent (Context context, Intent intent, bool broadcast)
+		PendingIntent (Context context, int requestCode, Intent intent, bool broadcast)
 		{
 			this.context = context;
+			this.requestCode = requestCode;
 			this.intent = intent;
 			this.broadcast = broadcast;
 		}
 
-		public static PendingIntent GetActivity (Context context, int requestCode, Intent intent, PendingIntentFlags flags) => new PendingIntent (context, intent, false);
+		public static PendingIntent GetActivity (Context context, int requestCode, Intent intent, PendingIntentFlags flags) => new PendingIntent (context, requestCode, intent, false);
 
-		public static PendingIntent GetBroadcast (Context context, int requestCode, Intent intent, PendingIntentFlags flags) => new PendingIntent (context, intent, true);
+		public static PendingIntent GetBroadcast (Context context, int requestCode, Intent intent, PendingIntentFlags flags) => new PendingIntent (context, requestCode, intent, true);
 
 		public Intent Intent => intent;
+
+		/// <summary>Equal pending intents: the same kind, request code, action and component
+		/// (extras are not compared).</summary>
+		public bool SameAs (PendingIntent other) => broadcast == other.broadcast && requestCode == other.requestCode &&
+			intent.Action == other.intent.Action && intent.ComponentType == other.intent.ComponentType;
 
 		/// <summary>Performs it: the receiver gets its broadcast, or the activity starts.</summary>
 		public void Send ()
@@ -91,9 +98,13 @@ namespace Android.App
 	{
 		internal static AlarmManager Instance { get; } = new AlarmManager ();
 
+		/// <summary>Sets an alarm; one already set with an equal pending intent is replaced.</summary>
 		public void Set (AlarmType type, long triggerAtMillis, PendingIntent operation)
 		{
-			lock (Phone.Alarms) Phone.Alarms.Add (operation);
+			lock (Phone.Alarms) {
+				Phone.Alarms.RemoveAll (operation.SameAs);
+				Phone.Alarms.Add (operation);
+			}
 			var when = DateTimeOffset.FromUnixTimeMilliseconds (triggerAtMillis).ToLocalTime ();
 			Phone.Show ($"alarm: {when:yyyy-MM-dd HH:mm} {operation.Intent.GetStringExtra ("title")} | {operation.Intent.GetStringExtra ("message")}");
 		}
