@@ -25,8 +25,8 @@ public class JobTests
     static string Message(Phone phone) => (string)Phone.Get(phone.App("MainPage", "messagePusher"), "text");
 
     /// <summary>The app started after a purchase made days before (the test's own).</summary>
-    static Phone Paid(string data = null, int daysAgo = 3) =>
-        new Phone(data, before: p => p.Call("JavaSdks", "JavaSdks.Billing.BillingStore", "AddPurchase", DateTimeOffset.Now.AddDays(-daysAgo)));
+    static Phone Paid() =>
+        new Phone(null, p => p.Call("JavaSdks", "JavaSdks.Billing.BillingStore", "AddPurchase", DateTimeOffset.Now.AddDays(-3)));
 
     [Fact]
     public void StartShowsTheEditorUnpaidAndAsksForAnAd()
@@ -247,7 +247,7 @@ public class JobTests
     public void RemindersAlarmNotifyAndReachTheApp()
     {
         var phone = new Phone();
-        Assert.Equal(3, phone.Lines.Where(l => l.StartsWith("alarm: ")).Distinct().Count());
+        Assert.Equal(3, phone.Lines.Count(l => l.StartsWith("alarm: ")));
         phone.Run("alarms");
         Assert.Equal(3, phone.Lines.Count(l => l == "notification: Welvilin  | Cut and paste photos!"));
 
@@ -265,5 +265,30 @@ public class JobTests
         var phone = new Phone();
         phone.Run("wait 425000");
         Assert.Equal(1, (int)Phone.Get(Ad(phone), "Shows"));
+    }
+}
+
+// The language popup and the saved message in the chosen language.
+public class LanguageTests
+{
+    [Fact]
+    public void ChosenLanguageLastsToTheNextStart()
+    {
+        var phone = new Phone();
+        phone.Tap("Language");
+        Assert.Equal(new[] { "Settings" }, phone.Popups);
+        phone.Tap("EN").Run("wait 300");
+        Assert.Empty(phone.Popups);
+        var again = new Phone(phone.Data);
+        Assert.Equal("EN", again.App("language.Settings", "Language"));
+    }
+
+    [Fact]
+    public void SavedMessageFallsBackToEnglishWhereTheLanguageLacksIt()
+    {
+        var phone = new Phone(null, p => p.Call("JavaSdks", "JavaSdks.Billing.BillingStore", "AddPurchase", DateTimeOffset.Now));
+        phone.Tap("Language").Tap("Deutsch").Run("wait 300");
+        phone.Run("gallery " + Phone.Picture(600, 400, SKColors.Green)).Tool(1).Tool(9).Run("tap 100 73", "wait 500");
+        Assert.Equal("Photo saved to gallery", (string)Phone.Get(phone.App("MainPage", "messagePusher"), "text"));
     }
 }

@@ -124,7 +124,7 @@ namespace Xamarin.Forms.Platform.Android
 
 		public void QuitApplication () => Phone.Kill ();
 
-		/// <summary>Native sizes: text measured at about half an em a character (wrapping to the
+		/// <summary>Native sizes: text measured at about 0.6 em a character (wrapping to the
 		/// width given), buttons with Android's padding and minimum size, other views as large
 		/// as they are allowed.</summary>
 		public SizeRequest GetNativeSize (VisualElement view, double widthConstraint, double heightConstraint)
@@ -143,7 +143,7 @@ namespace Xamarin.Forms.Platform.Android
 				return new SizeRequest (free, Size.Zero);
 			}
 			var lines = (text ?? "").Split ('\n');
-			double charWidth = fontSize * 0.55, lineHeight = fontSize * 1.3;
+			double charWidth = fontSize * 0.62, lineHeight = fontSize * 1.3;
 			double padX = view is Button ? 32 : 0, padY = view is Button ? 16 : 0;
 			double maxWidth = Math.Max (1, widthConstraint - padX);
 			double widest = 0;

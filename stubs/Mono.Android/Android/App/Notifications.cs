@@ -98,15 +98,18 @@ namespace Android.App
 	{
 		internal static AlarmManager Instance { get; } = new AlarmManager ();
 
-		/// <summary>Sets an alarm; one already set with an equal pending intent is replaced.</summary>
+		/// <summary>Sets an alarm; one already set with an equal pending intent is replaced
+		/// (and only a new one is shown).</summary>
 		public void Set (AlarmType type, long triggerAtMillis, PendingIntent operation)
 		{
+			int replaced;
 			lock (Phone.Alarms) {
-				Phone.Alarms.RemoveAll (operation.SameAs);
+				replaced = Phone.Alarms.RemoveAll (operation.SameAs);
 				Phone.Alarms.Add (operation);
 			}
 			var when = DateTimeOffset.FromUnixTimeMilliseconds (triggerAtMillis).ToLocalTime ();
-			Phone.Show ($"alarm: {when:yyyy-MM-dd HH:mm} {operation.Intent.GetStringExtra ("title")} | {operation.Intent.GetStringExtra ("message")}");
+			if (replaced == 0)
+				Phone.Show ($"alarm: {when:yyyy-MM-dd HH:mm} {operation.Intent.GetStringExtra ("title")} | {operation.Intent.GetStringExtra ("message")}");
 		}
 	}
 }

@@ -3,6 +3,7 @@ using System.Text;
 using Android.Runtime;
 using Com.Daltaza.Paylib.Paylibpayment.Api.Network.Entity.Invoice;
 using Java.Interop;
+using Java.IO;
 using Java.Lang;
 
 

@@ -2,6 +2,7 @@ using System;
 using Android.Runtime;
 using Com.Daltaza.Paylib.Paylibpayment.Api.Network.Entity.Invoice;
 using Java.Interop;
+using Java.IO;
 using Java.Lang;
 
 
