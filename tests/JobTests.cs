@@ -207,6 +207,7 @@ public class JobTests
         var phone = new Phone();
         phone.Tap("Premium").Run("wait 300");
         Assert.Equal(new[] { "PopupAppBilling" }, phone.Popups);
+        Assert.Contains("149 рублей в месяц", phone.Screen());
         phone.Tap("Get Premium").Run("wait 500");
         Assert.Contains(phone.Lines, l => l.StartsWith("toast: Payment refused"));
         Assert.Equal(-1, phone.App("MainPage", "PayerStatus"));

@@ -62,9 +62,6 @@ namespace JavaSdks.Ads
 		[JavaSide ("setListener.(Lcom/my/target/ads/RewardedAd$RewardedAdListener;)V")]
 		void SetListener (RewardedAd.IRewardedAdListener value) => listener = value;
 
-		[JavaSide ("getListener.()Lcom/my/target/ads/RewardedAd$RewardedAdListener;")]
-		RewardedAd.IRewardedAdListener GetListener () => listener;
-
 		[JavaSide ("load.()V")]
 		void Load ()
 		{

@@ -18,8 +18,6 @@ namespace Android.App
 
 		public Application Application => Application.Current;
 
-		public bool IsFinishing { get; private set; }
-
 		/// <summary>The phone starts this activity for an intent.</summary>
 		public void Launch (Intent intent)
 		{
@@ -32,10 +30,8 @@ namespace Android.App
 
 		public virtual void OnRequestPermissionsResult (int requestCode, string [] permissions, [GeneratedEnum] Permission [] grantResults) { }
 
-		/// <summary>The back button: the activity finishes.</summary>
-		public virtual void OnBackPressed () => Finish ();
-
-		public void Finish () => IsFinishing = true;
+		/// <summary>The back button: the activity would finish; the app stays on this phone.</summary>
+		public virtual void OnBackPressed () { }
 	}
 
 	[AttributeUsage (AttributeTargets.Class)]

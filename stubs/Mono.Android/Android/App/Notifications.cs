@@ -16,8 +16,7 @@ namespace Android.App
 	[Register ("android/app/NotificationChannel", DoNotGenerateAcw = true)]
 	public class NotificationChannel : Java.Lang.Object
 	{
-		public NotificationChannel (string id, string name, NotificationImportance importance) => Id = id;
-		public string Id { get; }
+		public NotificationChannel (string id, string name, NotificationImportance importance) { }
 	}
 
 	[Register ("android/app/Notification", DoNotGenerateAcw = true)]

@@ -29,7 +29,7 @@ namespace Android.Content
 
 		public ClipData ClipData { get; set; }
 
-		public Bundle Extras => extras.Count == 0 ? null : new Bundle (extras);
+		public Bundle Extras => extras.Count == 0 ? null : new Bundle ();
 
 		public Intent PutExtra (string name, string value)
 		{

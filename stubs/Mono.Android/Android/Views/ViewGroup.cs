@@ -12,9 +12,7 @@ namespace Android.Views
 		public ViewGroup (Context context) : base (context) { }
 		protected ViewGroup (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 
-		/// <summary>True while a child keeps its pointers from this group.</summary>
-		public bool DisallowIntercept { get; private set; }
-
-		public void RequestDisallowInterceptTouchEvent (bool disallowIntercept) => DisallowIntercept = disallowIntercept;
+		/// <summary>No group takes a child's pointers on this phone, so there is nothing to keep.</summary>
+		public void RequestDisallowInterceptTouchEvent (bool disallowIntercept) { }
 	}
 }

@@ -14,7 +14,6 @@ namespace Java.IO
 		public File (File parent, string child) => Path = System.IO.Path.Combine (parent.Path, child);
 
 		public string Path { get; }
-		public string AbsolutePath => System.IO.Path.GetFullPath (Path);
 
 		public bool Mkdirs ()
 		{
