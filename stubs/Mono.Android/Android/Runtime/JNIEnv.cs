@@ -119,12 +119,8 @@ namespace Android.Runtime
 		/// <summary>The JNI name of a managed type: its registered name, else one made from it.</summary>
 		public static string GetJniName (Type type)
 		{
-			for (var t = type; t != null; t = t.BaseType) {
-				var r = (RegisterAttribute) t.GetCustomAttributes (typeof (RegisterAttribute), false).FirstOrDefault ();
-				if (r != null && t == type)
-					return r.Name;
-			}
-			return "crc64/" + type.FullName.Replace ('.', '_').Replace ('+', '_');
+			var r = (RegisterAttribute) type.GetCustomAttributes (typeof (RegisterAttribute), false).FirstOrDefault ();
+			return r?.Name ?? "crc64/" + type.FullName.Replace ('.', '_').Replace ('+', '_');
 		}
 
 		public static IntPtr StartCreateInstance (string jniClassName, string signature, params JValue [] parameters) =>

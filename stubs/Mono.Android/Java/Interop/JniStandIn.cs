@@ -325,14 +325,6 @@ namespace Java.Interop
 				if (m != null)
 					return Return (m.Invoke (target, Arguments (Signature (id), args, m.GetParameters ())));
 			}
-			// A managed peer answers through the binding member registered under the same name and
-			// signature (the way a Java callback reaches its managed implementation).
-			var peer = (object) e.Peer ?? target;
-			if (peer != null) {
-				var mm = ManagedMethod (peer.GetType (), id);
-				if (mm != null)
-					return Return (mm.Invoke (peer, ManagedArguments (Signature (id), args, mm.GetParameters ())));
-			}
 			throw Missing (e.ClassName ?? declaringClass, id);
 		}
 
@@ -359,27 +351,6 @@ namespace Java.Interop
 			var type = m is FieldInfo f ? f.FieldType : ((PropertyInfo) m).PropertyType;
 			object v = value is JniObjectReference r ? ToJavaParameter (r.Handle, type) : value;
 			if (m is FieldInfo fi) fi.SetValue (target, v); else ((PropertyInfo) m).SetValue (target, v);
-		}
-
-		static MethodInfo ManagedMethod (Type t, string id)
-		{
-			int dot = id.IndexOf ('.');
-			string name = id.Substring (0, dot), sig = id.Substring (dot + 1);
-			foreach (var x in Enumerable.Repeat (t, 1).Concat (Bases (t)).Concat (t.GetInterfaces ()))
-				foreach (var m in x.GetMethods (BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly)) {
-					var r = m.GetCustomAttributes (typeof (Android.Runtime.RegisterAttribute), false).Cast<Android.Runtime.RegisterAttribute> ().FirstOrDefault ();
-					if (r != null && r.Name == name && r.Signature == sig) {
-						if (x.IsInterface && !x.IsAssignableFrom (t))
-							continue;
-						if (x.IsInterface) {
-							var map = t.GetInterfaceMap (x);
-							int i = Array.IndexOf (map.InterfaceMethods, m);
-							return map.TargetMethods [i];
-						}
-						return m;
-					}
-				}
-			return null;
 		}
 
 		/// <summary>A Java value returned by a stand-in, as the bindings read it back.</summary>
@@ -425,15 +396,6 @@ namespace Java.Interop
 			var result = new object [kinds.Count];
 			for (int i = 0; i < kinds.Count; i++)
 				result [i] = kinds [i] == 'L' ? ToJavaParameter (args [i].l, ps [i].ParameterType) : Primitive (kinds [i], args [i], ps [i].ParameterType);
-			return result;
-		}
-
-		static unsafe object [] ManagedArguments (string signature, JniArgumentValue* args, ParameterInfo [] ps)
-		{
-			var kinds = ParameterKinds (signature);
-			var result = new object [kinds.Count];
-			for (int i = 0; i < kinds.Count; i++)
-				result [i] = kinds [i] == 'L' ? ToManaged (args [i].l, ps [i].ParameterType) : Primitive (kinds [i], args [i], ps [i].ParameterType);
 			return result;
 		}
 
