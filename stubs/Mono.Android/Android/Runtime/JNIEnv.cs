@@ -106,8 +106,6 @@ namespace Android.Runtime
 
 		public static IntPtr GetObjectClass (IntPtr jobject) => JniStandIn.ClassOf (jobject);
 
-		public static IntPtr FindClass (string classname) => JniStandIn.FindClass (classname);
-
 		public static bool IsInstanceOf (IntPtr obj, IntPtr clazz) => JniStandIn.IsInstanceOf (obj, clazz);
 
 		public static string GetClassNameFromInstance (IntPtr jobject) => JniStandIn.ClassName (jobject)?.Replace ('/', '.');
@@ -153,7 +151,5 @@ namespace Android.Runtime
 				result.SetValue (JniStandIn.ToManaged (JniStandIn.HandleOf (items [i]), element_type), i);
 			return result;
 		}
-
-		public static T [] GetArray<T> (IntPtr array_ptr) => (T []) GetArray (array_ptr, JniHandleOwnership.DoNotTransfer, typeof (T));
 	}
 }

@@ -128,15 +128,10 @@ namespace Java.Interop
 			public JniObjectReference InvokeAbstractObjectMethod (string id, IJavaPeerable self, JniArgumentValue* p) => Ref (Call (id, self, p));
 			public bool InvokeVirtualBooleanMethod (string id, IJavaPeerable self, JniArgumentValue* p) => (bool) Call (id, self, p);
 			public bool InvokeNonvirtualBooleanMethod (string id, IJavaPeerable self, JniArgumentValue* p) => (bool) Call (id, self, p);
-			public bool InvokeAbstractBooleanMethod (string id, IJavaPeerable self, JniArgumentValue* p) => (bool) Call (id, self, p);
-			public int InvokeVirtualInt32Method (string id, IJavaPeerable self, JniArgumentValue* p) => Convert.ToInt32 (Call (id, self, p));
 			public int InvokeNonvirtualInt32Method (string id, IJavaPeerable self, JniArgumentValue* p) => Convert.ToInt32 (Call (id, self, p));
 			public int InvokeAbstractInt32Method (string id, IJavaPeerable self, JniArgumentValue* p) => Convert.ToInt32 (Call (id, self, p));
-			public long InvokeVirtualInt64Method (string id, IJavaPeerable self, JniArgumentValue* p) => Convert.ToInt64 (Call (id, self, p));
 			public long InvokeNonvirtualInt64Method (string id, IJavaPeerable self, JniArgumentValue* p) => Convert.ToInt64 (Call (id, self, p));
-			public long InvokeAbstractInt64Method (string id, IJavaPeerable self, JniArgumentValue* p) => Convert.ToInt64 (Call (id, self, p));
 			public double InvokeNonvirtualDoubleMethod (string id, IJavaPeerable self, JniArgumentValue* p) => Convert.ToDouble (Call (id, self, p));
-			public double InvokeVirtualDoubleMethod (string id, IJavaPeerable self, JniArgumentValue* p) => Convert.ToDouble (Call (id, self, p));
 		}
 
 		public sealed unsafe class JniStaticMethods
@@ -149,8 +144,6 @@ namespace Java.Interop
 			public void InvokeVoidMethod (string id, JniArgumentValue* p) => Call (id, p);
 			public JniObjectReference InvokeObjectMethod (string id, JniArgumentValue* p) => Ref (Call (id, p));
 			public bool InvokeBooleanMethod (string id, JniArgumentValue* p) => (bool) Call (id, p);
-			public int InvokeInt32Method (string id, JniArgumentValue* p) => Convert.ToInt32 (Call (id, p));
-			public long InvokeInt64Method (string id, JniArgumentValue* p) => Convert.ToInt64 (Call (id, p));
 		}
 
 		public sealed class JniInstanceFields
@@ -162,9 +155,7 @@ namespace Java.Interop
 
 			public JniObjectReference GetObjectValue (string id, IJavaPeerable self) => Ref (Get (id, self));
 			public int GetInt32Value (string id, IJavaPeerable self) => Convert.ToInt32 (Get (id, self));
-			public long GetInt64Value (string id, IJavaPeerable self) => Convert.ToInt64 (Get (id, self));
 			public bool GetBooleanValue (string id, IJavaPeerable self) => (bool) Get (id, self);
-			public double GetDoubleValue (string id, IJavaPeerable self) => Convert.ToDouble (Get (id, self));
 
 			public void SetValue (string id, IJavaPeerable self, JniObjectReference value) => JniStandIn.SetField (HandleOf (self), m.JniPeerTypeName, id, value);
 			public void SetValue (string id, IJavaPeerable self, int value) => JniStandIn.SetField (HandleOf (self), m.JniPeerTypeName, id, value);
@@ -179,7 +170,6 @@ namespace Java.Interop
 			internal JniStaticFields (JniPeerMembers members) => m = members;
 
 			public JniObjectReference GetObjectValue (string id) => Ref (JniStandIn.GetField (IntPtr.Zero, m.JniPeerTypeName, id));
-			public int GetInt32Value (string id) => Convert.ToInt32 (JniStandIn.GetField (IntPtr.Zero, m.JniPeerTypeName, id));
 			public void SetValue (string id, JniObjectReference value) => JniStandIn.SetField (IntPtr.Zero, m.JniPeerTypeName, id, value);
 		}
 	}

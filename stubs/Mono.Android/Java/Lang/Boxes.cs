@@ -36,11 +36,10 @@ namespace Java.Lang
 		public string Name => JniStandIn.Target (Handle)?.ToString ().Replace ('/', '.');
 	}
 
-	/// <summary>A Java enum constant; on the Java side a stand-in's constant is its name.</summary>
+	/// <summary>A Java enum constant.</summary>
 	[Register ("java/lang/Enum", DoNotGenerateAcw = true)]
 	public abstract class Enum : Object
 	{
 		protected Enum (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
-		public string Name () => JniStandIn.Target (Handle)?.ToString ();
 	}
 }
