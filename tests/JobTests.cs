@@ -135,11 +135,11 @@ public class JobTests
     public void ColourMatchGivesTheTopLayerTheColoursUnderIt()
     {
         var phone = new Phone();
-        phone.Run("gallery " + Phone.Picture(750, 1000, new SKColor(200, 120, 200))).Tool(1);
+        phone.Run("gallery " + Phone.Picture(750, 1000, new SKColor(200, 120, 40))).Tool(1);
         phone.Run("gallery " + Phone.Picture(750, 1000, new SKColor(30, 30, 30))).Tool(1).Tool(6);
         var tables = (System.Collections.Generic.List<byte[]>)Phone.Get(phone.Layers.Last(), "bytes");
-        Assert.Equal(new byte[] { 200, 120, 200 }, tables.Select(t => t[128]));
-        Assert.Equal(new byte[] { 200, 120, 200 }, tables.Select(t => t[255]));
+        Assert.Equal(new byte[] { 200, 120, 40 }, tables.Select(t => t[128]));
+        Assert.Equal(new byte[] { 200, 120, 40 }, tables.Select(t => t[255]));
     }
 
     [Fact]

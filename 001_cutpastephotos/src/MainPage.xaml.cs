@@ -1042,12 +1042,13 @@ namespace cutpastephotos
             var w = 30;
             var h = 30;
             // Shrinking to 30x30 gives a fixed sample of 900 pixels, whatever the layer size.
-            SKBitmap window30 = window.Resize(new SKImageInfo(w, h), SKFilterQuality.Low);
+            SKBitmap window30 = window.Resize(new SKImageInfo(w, h, SKColorType.Rgba8888), SKFilterQuality.Low);
             List<byte> brights = new List<byte>();
             List<byte> brights2 = new List<byte>();
             List<byte> brights3 = new List<byte>();
             // Reads each pixel as one 32-bit value, so this relies on 4 bytes per pixel in the
-            // resized bitmap.
+            // resized bitmap. Its bytes are RGBA while SKColor packs ARGB, so c.Red holds the blue
+            // channel and c.Blue the red one.
             uint* ptr = (uint*)window30.GetPixels().ToPointer();
 
             for (int H = 0; H < h; H++)
@@ -1065,7 +1066,7 @@ namespace cutpastephotos
             brights3.Sort();
             // The 900 sorted values become one row of pixels so that Resize can resample them to
             // 256 entries.
-            SKBitmap bitmap30 = new SKBitmap(w * h, 1, false);
+            SKBitmap bitmap30 = new SKBitmap(w * h, 1, SKColorType.Rgba8888, SKAlphaType.Premul);
 
 
             uint* ptr2 = (uint*)bitmap30.GetPixels().ToPointer();
@@ -1079,7 +1080,7 @@ namespace cutpastephotos
 
             // Entry k ends up near sorted position k * 900 / 256. For example, entry 128 lies near
             // position 450, roughly the median of each channel.
-            bitmap30 = bitmap30.Resize(new SKImageInfo(256, 1), SKFilterQuality.Low);
+            bitmap30 = bitmap30.Resize(new SKImageInfo(256, 1, SKColorType.Rgba8888), SKFilterQuality.Low);
             List<byte[]> result = new List<byte[]>
             {
                 new byte[256],
@@ -1090,8 +1091,9 @@ namespace cutpastephotos
             for (int H = 0; H < 256; H++)
             {
                 SKColor c = ptr3[H];
-                // Result order is blue, green, red. This is the reverse of the order in which
-                // brights, brights2 and brights3 were filled.
+                // Read as c.Blue, c.Green, c.Red, the reverse of the order in which brights,
+                // brights2 and brights3 were filled; with the RGBA bytes that makes the result
+                // order red, green, blue.
                 result[0][H] = c.Blue;
                 result[1][H] = c.Green;
                 result[2][H] = c.Red;
