@@ -107,9 +107,11 @@ namespace cutpastephotos.Editor
 
                 canvas.Save();
                 rectLayer = destRect;
-                var tempBitmap = GetMatte(prev_bitmap.Width, prev_bitmap.Height);
-                Draw(tempBitmap);
-                canvas.DrawBitmap(tempBitmap, destRect);
+                using (var tempBitmap = GetMatte(prev_bitmap.Width, prev_bitmap.Height))
+                {
+                    Draw(tempBitmap);
+                    canvas.DrawBitmap(tempBitmap, destRect);
+                }
                 if (IsCountPaths0) { canvas.DrawBitmap(prev_bitmap, destRect); }
                 canvas.Restore();
             }
