@@ -90,10 +90,10 @@ namespace cutpastephotos.UI
                     // Paint stores the drawn rectangle in okButton.rect, so HitTest only works
                     // after one paint.
                     okButton.Paint(canvas, new SKRect(
-                        bounds.Left + 1.0f * bounds2.Width / bounds2.Height * info.Width / 5,
-                        bounds.Bottom + info.Width / 5, 
+                        x + bounds.Left + 1.0f * bounds2.Width / bounds2.Height * info.Width / 5,
+                        y + bounds.Bottom, 
                         info.Width - 1.0f * bounds2.Width / bounds2.Height * info.Width / 5, 
-                        info.Width / 5
+                        y + bounds.Bottom + info.Width / 5
                         ));
                 }
             }
