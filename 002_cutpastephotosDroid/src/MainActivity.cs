@@ -15,6 +15,7 @@ namespace cutpastephotos.Droid
 {
     [Activity(Label = "Cut Paste Photos", Icon = "@mipmap/icon", Theme = "@style/MainTheme", MainLauncher = true, Exported = true, ConfigurationChanges = ConfigChanges.ScreenSize | ConfigChanges.Orientation | ConfigChanges.UiMode | ConfigChanges.ScreenLayout | ConfigChanges.SmallestScreenSize)]
     [IntentFilter(new[] { Android.Content.Intent.ActionSend, Android.Content.Intent.ActionMain }, Categories = new[] { Android.Content.Intent.CategoryDefault }, DataMimeType = "image/*", DataHost = "applink", DataScheme = "yourappscheme")]
+    [IntentFilter(new[] { Android.Content.Intent.ActionSend }, Categories = new[] { Android.Content.Intent.CategoryDefault }, DataMimeType = "image/*")]
     public class MainActivity : global::Xamarin.Forms.Platform.Android.FormsAppCompatActivity
     {
         public static RU.Torsanex.Sdk.Billingclient.IMeldaRiaClient billingClient;
