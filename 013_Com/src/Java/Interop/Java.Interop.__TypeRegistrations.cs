@@ -117,7 +117,7 @@ namespace Java.Interop {
 			// The stored names carry no assembly part. Type.GetType(string) without an assembly
 			// name searches only the calling assembly and the core library, and returns null
 			// rather than throwing when nothing matches.
-			return Type.GetType (n);
+			return Type.GetType (n.Replace ('/', '+'));
 		}
 		
 		static Type lookup_com_daltaza_paylib_paylibdomain_api_applications_package (string klass)
