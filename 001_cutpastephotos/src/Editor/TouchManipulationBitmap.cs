@@ -73,21 +73,16 @@ namespace cutpastephotos.Editor
         /// </summary>
         public bool HitTestLayer(SKPoint location)
         {
-            var transformedRect = rectLayer;
-            var res = transformedRect.Contains(location);
-            return res;
+            return rectLayer.Contains(location);
         }
         public TouchManipulationManager TouchManager { set; get; }
         public bool HitTest(SKPoint location)
         {
-            var transformedRect = rect;
             // Maps the screen point back through the same Matrix·editorMatrix used for drawing. A
             // non-invertible transform, such as zero scale, counts as a miss.
             if (Matrix.PreConcat(editorMatrix).TryInvert(out SKMatrix inverseMatrix))
             {
-                var loc = inverseMatrix.MapPoint(location);
-                var res = transformedRect.Contains(loc);
-                return res;
+                return rect.Contains(inverseMatrix.MapPoint(location));
             }
             return false;
         }
@@ -100,8 +95,8 @@ namespace cutpastephotos.Editor
 
                 // Aspect fit, centred. A 400x200 bitmap in a 300x300 rect gives scale min(0.75,
                 // 1.5) = 0.75 and a 300x150 image placed 75 down from the top.
-                float scale = Math.Min((float)rect.Width / prev_bitmap.Width, (float)rect.Height / prev_bitmap.Height);
-                float x = rect.Left + ((float)rect.Width - scale * prev_bitmap.Width) / 2;
+                float scale = Math.Min(rect.Width / prev_bitmap.Width, rect.Height / prev_bitmap.Height);
+                float x = rect.Left + (rect.Width - scale * prev_bitmap.Width) / 2;
                 float y = rect.Top + (rect.Height - scale * prev_bitmap.Height) / 2;
                 var destRect = new SKRect(x, y, x + scale * prev_bitmap.Width, y + scale * prev_bitmap.Height);
 
@@ -190,7 +185,7 @@ namespace cutpastephotos.Editor
                                 // Created lazily at the view centre. It is static, so every layer
                                 // shares one handle.
                                 croppManipulator = new CroppManipulator(Font.Icons.touch_app.ToString(), new CroppVisualManiplator(), Font.Icons.fontFamily);
-                                croppManipulator.croppVisualManiplator.point = new SKPoint((float)(info.Width / 2), (float)(info.Height / 2));
+                                croppManipulator.croppVisualManiplator.point = new SKPoint(info.Width / 2, info.Height / 2);
                                 croppManipulator.point = croppManipulator.croppVisualManiplator.point + croppManipulator.delta;
                             }
                             // A 200x200 box centred on the handle.
@@ -240,14 +235,13 @@ namespace cutpastephotos.Editor
         private SKMatrix GetMatrixForKeyhole(SKImageInfo info)
         {
             float scale = Math.Min((float)info.Width / prev_bitmap.Width, (float)info.Height / prev_bitmap.Height);
-            float scale2 = Math.Min((float)info.Width / prev_bitmap.Width, (float)info.Height / prev_bitmap.Height);
             float x = (info.Width - scale * prev_bitmap.Width) / 2;
             float y = (info.Height - scale * prev_bitmap.Height) / 2;
             var preMatrix = SKMatrix.Identity;
-            preMatrix.TransX = -x / scale2;
-            preMatrix.TransY = -y / scale2;
-            preMatrix.ScaleX = 1.0f / scale2;
-            preMatrix.ScaleY = 1.0f / scale2;
+            preMatrix.TransX = -x / scale;
+            preMatrix.TransY = -y / scale;
+            preMatrix.ScaleX = 1.0f / scale;
+            preMatrix.ScaleY = 1.0f / scale;
             return preMatrix;
         }
 
@@ -286,18 +280,16 @@ namespace cutpastephotos.Editor
         {
             using (var canvas = new SKCanvas(bitmap))
             {
-                var Matte = matteBitmap;
-                var prevBitmap = prev_bitmap;
                 if (!IsCountPaths0)
                 {
-                    canvas.DrawBitmap(Matte, new SKPoint());
+                    canvas.DrawBitmap(matteBitmap, new SKPoint());
                     using (var paint = new SKPaint())
                     {
                         // bytes must hold at least three tables, for red, green and blue. The null
                         // alpha table leaves alpha unchanged.
                         if (bytes != null) { paint.ColorFilter = SKColorFilter.CreateTable(null, bytes[0], bytes[1], bytes[2]); }
                         paint.BlendMode = SKBlendMode.SrcIn;
-                        canvas.DrawBitmap(prevBitmap, new SKPoint(), paint);
+                        canvas.DrawBitmap(prev_bitmap, new SKPoint(), paint);
                     }
                 }
                 else
@@ -305,7 +297,7 @@ namespace cutpastephotos.Editor
                     using (var paint = new SKPaint())
                     {
                         if (bytes != null) { paint.ColorFilter = SKColorFilter.CreateTable(null, bytes[0], bytes[1], bytes[2]); }
-                        canvas.DrawBitmap(prevBitmap, new SKPoint(), paint);
+                        canvas.DrawBitmap(prev_bitmap, new SKPoint(), paint);
                     }
                 }
             }
@@ -465,8 +457,7 @@ namespace cutpastephotos.Editor
                                     if (!Matrix.TryInvert(out SKMatrix inverseMatrix))
                                         break;
                                     touchId = id;
-                                    var tempPoint = inverseMatrix.MapPoint(location);
-                                    previousPoint = tempPoint;
+                                    previousPoint = inverseMatrix.MapPoint(location);
                                     croppManipulator.croppVisualManiplator.point = location;
                                     croppManipulator.point = location + croppManipulator.delta;
                                     break;
@@ -597,7 +588,7 @@ namespace cutpastephotos.Editor
                 var newPoint = touchPoints[0].NewPoint;
                 // The pivot is the layer centre on screen. Width / 2 is integer division, so a
                 // width of 401 gives 200.
-                var pivotPoint = Matrix.MapPoint((float)(prev_bitmap.Width / 2), (float)(prev_bitmap.Height / 2));
+                var pivotPoint = Matrix.MapPoint(prev_bitmap.Width / 2, prev_bitmap.Height / 2);
 
                 deltaMatrix = TouchManager.OneFingerManipulate(previousPoint, newPoint, pivotPoint);
 
@@ -618,8 +609,7 @@ namespace cutpastephotos.Editor
             // PostConcat applies the gesture after the existing transform, in screen space.
             // transformRect is the bounding box of rect under the new Matrix.
             Matrix = Matrix.PostConcat(deltaMatrix);
-            var transformedRect = Matrix;
-            transformRect = transformedRect.MapRect(rect);
+            transformRect = Matrix.MapRect(rect);
         }
         /// <summary>
         /// Returns a new w x h bitmap that the caller owns and must dispose.
