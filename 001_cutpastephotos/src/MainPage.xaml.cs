@@ -38,7 +38,6 @@ namespace cutpastephotos
             Settings.SetLang();
             
             this.BackgroundColor = Color.White;
-            var read_img = new SKBitmap(50, 50, SKColorType.Bgra8888, SKAlphaType.Premul);
             
             MyButton button1 = new MyButton(Icons.crop_original.ToString(), Icons.fontFamily);
             MyButtonCollection.Add(button1);
@@ -167,8 +166,7 @@ namespace cutpastephotos
                 // both, it falls back to the two topmost layers.
                 if (bitmap != null && bitmapHit != null)
                 {
-                    List<byte[]> bytes = GetBytes();
-                    bitmap.bytes = bytes;
+                    bitmap.bytes = GetBytes();
                     // The history entry stores the new bytes together with the matrix, paths and
                     // IsMop flag, so undo can restore them.
                     ElementHist.Create(new ElementHist(bitmap, bitmap.Matrix, bitmap.bytes, bitmap.wholeCompletedPaths.ToArray(), bitmap.IsMop, false));
@@ -178,8 +176,7 @@ namespace cutpastephotos
                 {
                     bitmap = bitmapCollection.Last();
                     bitmapHit = bitmapCollection[bitmapCollection.Count - 2];
-                    List<byte[]> bytes = GetBytes();
-                    bitmap.bytes = bytes;
+                    bitmap.bytes = GetBytes();
                     ElementHist.Create(new ElementHist(bitmap, bitmap.Matrix, bitmap.bytes, bitmap.wholeCompletedPaths.ToArray(), bitmap.IsMop, false));
                 }
                 cropTool.canvasView.InvalidateSurface();
@@ -300,7 +297,7 @@ namespace cutpastephotos
                 int w = 1000;
                 // Shared-in images are scaled to width 1000 with the aspect ratio kept. For
                 // example, 3000x2000 becomes 1000x666.
-                int h = (int)((float)bitmapL.Height / (float)bitmapL.Width * 1000f);
+                int h = (int)((float)bitmapL.Height / bitmapL.Width * 1000f);
                 bitmapL = bitmapL.Resize(new SKImageInfo(w, h), SKFilterQuality.Medium);
                 bitmapCollection.Add(new TouchManipulationBitmap(bitmapL));
             }
@@ -542,11 +539,11 @@ namespace cutpastephotos
                 case TouchActionType.Cancelled:
                     if (MyButtonDictionary.ContainsKey(args.Id))
                     {
-                        MyButton bitmap = MyButtonDictionary[args.Id];
+                        MyButton button = MyButtonDictionary[args.Id];
 
                         // The action fires only if the finger is released still over the button it
                         // pressed. Cancelled is handled the same way.
-                        if (bitmap.HitTest(point))
+                        if (button.HitTest(point))
                         {
                             Device.InvokeOnMainThreadAsync(async () =>
                             {
@@ -558,7 +555,7 @@ namespace cutpastephotos
                                     // Every button press leaves crop-and-save mode first. The save
                                     // button sets IsSaving back to true inside its own action.
                                     IsSaving = false;
-                                    bitmap.action();
+                                    button.action();
                                     DoAct = false;
                                 }
                             });
@@ -684,14 +681,12 @@ namespace cutpastephotos
             }
             else
             {
-                SKPoint pan = point;
                 switch (args.Type)
                 {
 
                     case TouchActionType.Pressed:
-                        float radius = RADIUS;
                         // A corner is grabbed only within RADIUS pixels (100) of the touch.
-                        int cornerIndex = croppingRect.HitTest(pan, radius);
+                        int cornerIndex = croppingRect.HitTest(point, RADIUS);
 
                         if (cornerIndex != -1 && !touchPoints.ContainsKey(args.Id))
                         {
@@ -700,7 +695,7 @@ namespace cutpastephotos
                             touchPoint.CornerIndex = cornerIndex;
                             // Keeping the finger's offset from the corner stops the corner jumping
                             // to the finger on the first move.
-                            touchPoint.Offset = pan - croppingRect.Corners[cornerIndex];
+                            touchPoint.Offset = point - croppingRect.Corners[cornerIndex];
 
                             touchPoints.Add(args.Id, touchPoint);
                         }
@@ -710,8 +705,7 @@ namespace cutpastephotos
                         if (touchPoints.ContainsKey(args.Id))
                         {
                             TouchPoint touchPoint = touchPoints[args.Id];
-                            SKPoint touchPos = pan;
-                            croppingRect.MoveCorner(touchPoint.CornerIndex, touchPos - touchPoint.Offset);
+                            croppingRect.MoveCorner(touchPoint.CornerIndex, point - touchPoint.Offset);
                             canvasView.InvalidateSurface();
                         }
                         break;
@@ -739,7 +733,7 @@ namespace cutpastephotos
             for (int i = 0; i < MyButtonCollection.Count; i++)
             {
                 var Btn = MyButtonCollection[i];
-                SKRect R = new SKRect(X, 0, X + rW, (float)info.Height);
+                SKRect R = new SKRect(X, 0, X + rW, info.Height);
                 Btn.Paint(canvas, R);
 
                 X = X + rW;
@@ -787,8 +781,7 @@ namespace cutpastephotos
                     {
                         TouchManipulationBitmap bitmap = bitmapCollection[i];
                         bitmap.Paint(canvas, info, cropTool, (float)canvasView.Width);
-                        SKRect rect = bitmap.transformRect;
-                        SKPoint p1 = new SKPoint(50, 50);
+                        SKPoint p1 = new SKPoint(CORNER, CORNER);
                         SKPoint p2 = new SKPoint(Info.Width - CORNER, Info.Height - CORNER);
                         // An all-zero transformRect is skipped, since that layer has no
                         // transformed bounds yet.
@@ -799,7 +792,7 @@ namespace cutpastephotos
                                 bitmapCollection.Remove(bitmap);
                     }
 
-                    #region co
+                    #region crop rectangle
 
                     // The initial 5000x5000 crop rectangle and any dragged corner are clamped to
                     // the canvas here.
@@ -920,14 +913,14 @@ namespace cutpastephotos
                                 // After these two steps the height is never above 1000.
                                 if (bitmap.Width > 1000)
                                 {
-                                    int w = (int)((float)bitmap.Width / (float)bitmap.Height * 1000f);
+                                    int w = (int)((float)bitmap.Width / bitmap.Height * 1000f);
                                     int h = 1000;
                                     bitmap = bitmap.Resize(new SKImageInfo(w, h), SKFilterQuality.Medium);
                                 }
                                 if (bitmap.Height > 1000)
                                 {
                                     int h = 1000;
-                                    int w = (int)((float)bitmap.Width / (float)bitmap.Height * 1000f);
+                                    int w = (int)((float)bitmap.Width / bitmap.Height * 1000f);
                                     bitmap = bitmap.Resize(new SKImageInfo(w, h), SKFilterQuality.Medium);
                                 }
                                 bitmapCollection.Add(new TouchManipulationBitmap(bitmap));
@@ -965,14 +958,14 @@ namespace cutpastephotos
                             SKBitmap bitmap = SKBitmap.Decode(data);
                             if (bitmap.Width > 1000)
                             {
-                                int w = (int)((float)bitmap.Width / (float)bitmap.Height * 1000f);
+                                int w = (int)((float)bitmap.Width / bitmap.Height * 1000f);
                                 int h = 1000;
                                 bitmap = bitmap.Resize(new SKImageInfo(w, h), SKFilterQuality.Medium);
                             }
                             if (bitmap.Height > 1000)
                             {
                                 int h = 1000;
-                                int w = (int)((float)bitmap.Width / (float)bitmap.Height * 1000f);
+                                int w = (int)((float)bitmap.Width / bitmap.Height * 1000f);
                                 bitmap = bitmap.Resize(new SKImageInfo(w, h), SKFilterQuality.Medium);
                             }
                             bitmapCollection.Add(new TouchManipulationBitmap(bitmap));
