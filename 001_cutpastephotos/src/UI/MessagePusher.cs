@@ -170,10 +170,10 @@ namespace cutpastephotos.UI
             if (bitmap == null) return;
             // Using the smaller ratio keeps the bitmap square. A 300x100 rectangle gives scale 1
             // and a 100x100 image offset 100 from the left.
-            float scale = Math.Min((float)rect.Width / bitmap.Width,
-                                  (float)rect.Height / bitmap.Height);
-            float x = rect.Left + ((float)rect.Width - scale * bitmap.Width) / 2;
-            float y = rect.Top + ((float)rect.Height - scale * bitmap.Height) / 2;
+            float scale = Math.Min(rect.Width / bitmap.Width,
+                                  rect.Height / bitmap.Height);
+            float x = rect.Left + (rect.Width - scale * bitmap.Width) / 2;
+            float y = rect.Top + (rect.Height - scale * bitmap.Height) / 2;
             SKRect target = new SKRect(x, y, x + scale * bitmap.Width, y + scale * bitmap.Height);
             canvas.Save();
             // HitTest uses this rectangle.
