@@ -87,7 +87,7 @@ namespace cutpastephotos.Editor {
         public static float ConvertToPixel(float r, float bitmapW, float canvasViewWidth) {
             // Convert to pixels with take to account the bitmap dimensions 
             // видимые пиксели / настоящие пиксели
-            return (float)(bitmapW * r / canvasViewWidth);
+            return bitmapW * r / canvasViewWidth;
         }
     }
 }

@@ -84,7 +84,7 @@ namespace cutpastephotos.UI
 
             // Fits the bitmap inside rect keeping its aspect ratio and centres it; e.g. a 300 x
             // 200 rect gives scale 2 and a 200 x 200 image at x + 50.
-            float scale = Math.Min(rect.Width / (float)bitmap.Width, rect.Height / (float)bitmap.Height);
+            float scale = Math.Min(rect.Width / bitmap.Width, rect.Height / bitmap.Height);
             float x = rect.Left + (rect.Width - scale * bitmap.Width) / 2;
             float y = rect.Top + (rect.Height - scale * bitmap.Height) / 2;
             SKRect r = new SKRect(x, y, x + scale * bitmap.Width, y + scale * bitmap.Height);

@@ -57,7 +57,7 @@ namespace cutpastephotos.UI
             if (bitmap == null)
                 return;
 
-            float scale = Math.Min(rect.Width / (float)bitmap.Width, rect.Height / (float)bitmap.Height);
+            float scale = Math.Min(rect.Width / bitmap.Width, rect.Height / bitmap.Height);
             float x = rect.Left + (rect.Width - scale * bitmap.Width) / 2;
             float y = rect.Top + (rect.Height - scale * bitmap.Height) / 2;
             SKRect r = new SKRect(x, y, x + scale * bitmap.Width, y + scale * bitmap.Height);
