@@ -43,7 +43,7 @@ namespace cutpastephotos
                                             HorizontalOptions = LayoutOptions.FillAndExpand,
                                             CornerRadius = 10
                                           };
-            noButton.Clicked += async (e, s) =>
+            noButton.Clicked += async (s, e) =>
             {
                 // Failures from popping the popups are caught and dropped, so pressing "No" never
                 // throws out of the click handler, even when no popup is left to close.
